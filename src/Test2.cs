@@ -1,0 +1,72 @@
+using UnityEngine;
+public enum GameType {Survival = 0, TDM, SinglePlayer, Classic, ZombieMatch};
+public class Test2 : MonoBehaviour {
+	private Vector2 pos;
+	
+	public GUISkin skin;
+	public GUISkin skins;
+	// UI
+	public void Start() {
+	
+	}
+	public float Scroll(string text, float sens, float min, float max)
+    {
+        return Scroll(text, sens, min, max, 100);
+    }
+	
+	public float Scroll(string text, float sens, float min, float max, float factor)
+    {
+        GUILayout.BeginHorizontal();
+
+        GUILayout.Label(text, GUILayout.ExpandWidth(false));
+        sens = GUILayout.HorizontalSlider(sens, min, max);
+        // Shows the value times factor, truncated, with a percent sign only when factor is exactly
+        // 100, e.g. 0.456 shows "45%".
+        GUILayout.Label(((int)(sens * factor)).ToString() + (factor == 100 ? "%" : string.Empty), GUILayout.ExpandWidth(false));
+
+        GUILayout.EndHorizontal();
+
+        return sens;
+    }
+	
+	public void OnGUI() {
+            GUI.skin = skin;
+			Vector2 share = new Vector2(400,400);
+			DrawWindow(share, "version: 1.0", Settings, WindowEnum.ConnectionGUI);
+	   
+	}
+	
+	
+	  public void Settings(int i) {
+        
+        GUILayout.Label("Settings", GUILayout.ExpandWidth(true));
+        GUILayout.BeginHorizontal();
+		GUILayout.Button("FullScreen");
+		GUILayout.Button("Set Resolution");
+        GUILayout.EndHorizontal();
+
+        GUILayout.Toggle(false, "Space Mod");
+		GUILayout.Toggle(false, "High Quality");
+		GUILayout.Label("Label");
+        GUILayout.Toggle(true, "Use Mobile Player models (Increases fps)");
+        GUILayout.Toggle(true, "Enable Effects (decreses fps)");
+       
+    }
+	
+	public static void DrawWindow(Vector2 a, string tt, GUI.WindowFunction mh, WindowEnum win) {
+        // Fractional sizes are truncated toward zero.
+        DrawWindow((int)a.x, (int)a.y, tt, mh, win);
+    }
+
+    public static void DrawWindow(int w, int h, string tt, GUI.WindowFunction mh, WindowEnum win) {
+        var mid = new Vector3(Screen.width, Screen.height) / 2f;
+        // Each side is clamped to the screen so the window stays fully visible, e.g. 400x400 on a
+        // 320x480 screen becomes 320x400, spanning (0,40) to (320,440).
+        var size = new Vector3((int)Mathf.Min(Screen.width, w), (int)Mathf.Min(Screen.height, h)) / 2f;
+        var pt = mid - size;
+        var mt = mid + size;
+        // The enum value is the window id, so each window drawn in the same frame needs a distinct
+        // WindowEnum.
+        GUI.Window((int)win, Rect.MinMaxRect(pt.x, pt.y, mt.x, mt.y), mh, tt);
+    }
+}
