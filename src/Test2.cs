@@ -1,5 +1,6 @@
 using UnityEngine;
 public enum GameType {Survival = 0, TDM, SinglePlayer, Classic, ZombieMatch};
+public enum WindowEnum {ConnectionGUI};
 public class Test2 : MonoBehaviour {
 	private Vector2 pos;
 	
