@@ -54,20 +54,20 @@ public class Test2 : MonoBehaviour {
        
     }
 	
-	public static void DrawWindow(Vector2 a, string tt, GUI.WindowFunction mh, WindowEnum win) {
+	public static void DrawWindow(Vector2 size, string title, GUI.WindowFunction func, WindowEnum win) {
         // Fractional sizes are truncated toward zero.
-        DrawWindow((int)a.x, (int)a.y, tt, mh, win);
+        DrawWindow((int)size.x, (int)size.y, title, func, win);
     }
 
-    public static void DrawWindow(int w, int h, string tt, GUI.WindowFunction mh, WindowEnum win) {
+    public static void DrawWindow(int w, int h, string title, GUI.WindowFunction func, WindowEnum win) {
         var mid = new Vector3(Screen.width, Screen.height) / 2f;
         // Each side is clamped to the screen so the window stays fully visible, e.g. 400x400 on a
         // 320x480 screen becomes 320x400, spanning (0,40) to (320,440).
         var size = new Vector3((int)Mathf.Min(Screen.width, w), (int)Mathf.Min(Screen.height, h)) / 2f;
-        var pt = mid - size;
-        var mt = mid + size;
+        var min = mid - size;
+        var max = mid + size;
         // The enum value is the window id, so each window drawn in the same frame needs a distinct
         // WindowEnum.
-        GUI.Window((int)win, Rect.MinMaxRect(pt.x, pt.y, mt.x, mt.y), mh, tt);
+        GUI.Window((int)win, Rect.MinMaxRect(min.x, min.y, max.x, max.y), func, title);
     }
 }
