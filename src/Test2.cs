@@ -38,7 +38,7 @@ public class Test2 : MonoBehaviour {
 	}
 	
 	
-	  public void Settings(int i) {
+	  public void Settings(int id) {
         
         GUILayout.Label("Settings", GUILayout.ExpandWidth(true));
         GUILayout.BeginHorizontal();
