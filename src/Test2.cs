@@ -32,8 +32,7 @@ public class Test2 : MonoBehaviour {
 	
 	public void OnGUI() {
             GUI.skin = skin;
-			Vector2 share = new Vector2(400,400);
-			DrawWindow(share, "version: 1.0", Settings, WindowEnum.ConnectionGUI);
+			DrawWindow(new Vector2(400,400), "version: 1.0", Settings, WindowEnum.ConnectionGUI);
 	   
 	}
 	
