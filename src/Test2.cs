@@ -62,7 +62,7 @@ public class Test2 : MonoBehaviour {
         var mid = new Vector3(Screen.width, Screen.height) / 2f;
         // Each side is clamped to the screen so the window stays fully visible, e.g. 400x400 on a
         // 320x480 screen becomes 320x400, spanning (0,40) to (320,440).
-        var size = new Vector3((int)Mathf.Min(Screen.width, w), (int)Mathf.Min(Screen.height, h)) / 2f;
+        var size = new Vector3(Mathf.Min(Screen.width, w), Mathf.Min(Screen.height, h)) / 2f;
         var min = mid - size;
         var max = mid + size;
         // The enum value is the window id, so each window drawn in the same frame needs a distinct
